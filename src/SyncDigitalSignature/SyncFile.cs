@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.ServiceModel;
+using System.Text;
+using System.Security.Cryptography;
+using System.Configuration;
+
+namespace SyncDigitalSignature
+{
+    public static class SyncFile
+    {
+        public static string Sync(string activityId, SyncFileModel file)
+        {
+            string result = string.Empty;
+            byte[] data = File.ReadAllBytes(file.FilePath);
+
+            set_file_parameters p = new set_file_parameters();
+            p.user = GetUser();
+            p.entity_id = activityId;
+            p.property_id = file.Id;
+            p.file_name = file.FileName;
+            p.file_mime_type = file.MimeType;
+            p.file_data = data;
+
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+
+            BasicHttpsBinding basicHttpsBinding = new BasicHttpsBinding();
+            basicHttpsBinding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            basicHttpsBinding.MaxReceivedMessageSize = int.MaxValue;
+            basicHttpsBinding.UseDefaultWebProxy = false;
+
+            var endPoint = new EndpointAddress("https://api.etadirect.com/soap/activity/v3/");
+
+            var client = new ApiPortTypeClient(basicHttpsBinding, endPoint);
+
+            try
+            {
+                var ret = client.set_file(p);
+
+                Console.WriteLine("ResultCode: {0}", ret.result_code);
+                Console.WriteLine("Error: {0}", ret.error_msg);
+
+                result = ret.result_code.ToString();
+            }
+            catch (Exception e)
+            {
+                result = "ERROR";
+                Console.WriteLine(e.StackTrace);
+                Console.WriteLine(e.Message);
+            }
+
+            return result;
+        }
+
+        private static user GetUser()
+        {
+            user u = new user();
+            var dt_now = DateTime.Now;
+            u.now = dt_now.ToString("o");
+            u.company = ConfigurationManager.AppSettings["company"].ToString();
+            u.login = ConfigurationManager.AppSettings["login"].ToString();
+            u.auth_string = CalculateMD5Hash(u.now + CalculateMD5Hash(ConfigurationManager.AppSettings["password"].ToString()));
+
+            return u;
+        }
+
+        private static string CalculateMD5Hash(string input)
+        {
+            MD5 md5 = System.Security.Cryptography.MD5.Create();
+            byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input);
+            byte[] hash = md5.ComputeHash(inputBytes);
+
+            StringBuilder sb = new StringBuilder();
+
+            for (int i = 0; i < hash.Length; i++)
+            {
+                sb.Append(hash[i].ToString("x2"));
+            }
+
+            return sb.ToString();
+        }
+    }
+}
