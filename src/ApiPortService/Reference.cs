@@ -4,6 +4,7 @@ namespace RALLETRA {
     using System.Threading.Tasks;
     using System.ComponentModel;
     using System.ServiceModel;
+    using Api_Services;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

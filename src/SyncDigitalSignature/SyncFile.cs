@@ -31,7 +31,7 @@ namespace SyncDigitalSignature
             basicHttpsBinding.MaxReceivedMessageSize = int.MaxValue;
             basicHttpsBinding.UseDefaultWebProxy = false;
 
-            var endPoint = new EndpointAddress("https://api.etadirect.com/soap/activity/v3/");
+            var endPoint = new EndpointAddress(ConfigurationManager.AppSettings["api_address"]);
 
             var client = new ApiPortTypeClient(basicHttpsBinding, endPoint);
 
