@@ -17,7 +17,6 @@ XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
 app.MapPost("/soap/activity/v3/", async (HttpContext context) =>
 {
     var request = await XDocument.LoadAsync(context.Request.Body, LoadOptions.None, context.RequestAborted);
-    Console.WriteLine(request);
     var call = request.Root!.Element(soap + "Body")!.Elements().First();
     var answer = new XElement(soap + "Envelope", new XElement(soap + "Body", api.Handle(call)));
     context.Response.ContentType = "text/xml; charset=utf-8";
@@ -33,19 +32,18 @@ class Refused(int code, string message) : Exception(message)
 partial class Api(string company, string login, string password)
 {
     static readonly XNamespace Activity = "urn:toa:activity";
-    readonly Dictionary<string, XElement[]> files = new();
 
     public XElement Handle(XElement call)
     {
         var op = call.Name.LocalName;
         var core = call.Name.Namespace != Activity;
-        XElement[] body;
+        IEnumerable<XElement> body;
         int code = 0;
         string message = "";
         try
         {
             CheckUser(Child(call, "user"));
-            lock (this) body = Dispatch(op, call);
+            lock (this) body = Dispatch(op, call).Select(e => new XElement(e)).ToList();
         }
         catch (Refused refused)
         {
@@ -53,10 +51,8 @@ partial class Api(string company, string login, string password)
             code = refused.Code;
             message = refused.Message;
         }
-        var answer = new XElement(core ? "result" : Activity + (op + "_response"),
-            new XElement("result_code", code), new XElement("error_msg", message));
-        if (code == 0) answer.Add(body);
-        return answer;
+        return new XElement(core ? "result" : Activity + (op + "_response"),
+            new XElement("result_code", code), new XElement("error_msg", message), body);
     }
 
     void CheckUser(XElement? user)
@@ -77,19 +73,5 @@ partial class Api(string company, string login, string password)
     {
         var value = Text(call, name);
         return value != "" ? value : throw new Refused(2, $"Missing {name}");
-    }
-
-    XElement[] Dispatch(string op, XElement call) => op switch
-    {
-        "set_file" => SetFile(call),
-        _ => throw new Refused(3, $"Unknown operation {op}"),
-    };
-
-    XElement[] SetFile(XElement call)
-    {
-        var key = Required(call, "entity_id") + "/" + Required(call, "property_id");
-        Required(call, "file_data");
-        files[key] = call.Elements().Where(e => e.Name.LocalName.StartsWith("file_")).Select(e => new XElement(e.Name.LocalName, e.Value)).ToArray();
-        return [];
     }
 }

@@ -1,0 +1,91 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Api_Services;
+using Xunit;
+
+namespace Tests
+{
+    public class SyncDigitalSignatureTests : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
+        public SyncDigitalSignatureTests() => Directory.CreateDirectory(folder);
+
+        public void Dispose() => Directory.Delete(folder, true);
+
+        // Fills the folder box, clicks Sync on the form as Program runs it, and pumps messages until the log has an end or error line per file.
+        static string Sync(string folder, int files)
+        {
+            using (var form = new SyncDigitalSignature.SyncDigitalSignature())
+            {
+                form.Show();
+                form.Controls["txt_Folder"].Text = folder;
+                ((Button)form.Controls["btSync"]).PerformClick();
+                var log = form.Controls["txtLog"];
+                var watch = Stopwatch.StartNew();
+                while (Regex.Matches(log.Text, "^(End|Error on) ", RegexOptions.Multiline).Count < files && watch.Elapsed < TimeSpan.FromSeconds(60))
+                    Application.DoEvents();
+                return log.Text;
+            }
+        }
+
+        void Write(string name, string text) => File.WriteAllText(Path.Combine(folder, name), text);
+
+        [Fact]
+        public void Sync_uploads_each_prefixed_file_of_the_folder()
+        {
+            Write("4711_ticket.html", "<p>ticket</p>");
+            Write("4711_signature.xml", "<signature/>");
+            Write("4712_photo.png", "png");
+            Write("readme.txt", "not uploaded");
+
+            var log = Sync(folder, 3);
+
+            Assert.Contains("Initalizing the shyncronziation of activity:4711\n", log);
+            Assert.Contains("Initalizing the shyncronziation of activity:4712\n", log);
+            foreach (var name in new[] { "4711_ticket.html", "4711_signature.xml", "4712_photo.png" })
+            {
+                Assert.Contains("Begin the shyncronziation of file:" + name + "\n", log);
+                Assert.Contains("End the shyncronziation of file:" + name + "\n", log);
+            }
+            Assert.DoesNotContain("readme", log);
+            var uploaded = Api.Client().get_file(new get_file_parameters { user = Api.User(), entity_id = "4711", property_id = ConfigurationManager.AppSettings["xml"] });
+            Assert.Equal("4711_signature.xml", uploaded.file_name);
+            Assert.Equal("text/xml", uploaded.file_mime_type);
+            Assert.Equal("<signature/>", System.Text.Encoding.UTF8.GetString(uploaded.file_data));
+        }
+
+        [Fact]
+        public void Sync_logs_an_error_for_a_file_without_property_id_and_for_a_wrong_user()
+        {
+            Write("4713_notes.txt", "no property id for .txt");
+
+            Assert.Contains("Error on shyncronziation of file:4713_notes.txt\n", Sync(folder, 1));
+
+            // a wrong password: the same form in a domain of its own, with settings of its own
+            File.Delete(Path.Combine(folder, "4713_notes.txt"));
+            Write("4714_photo.png", "png");
+            var setup = AppDomain.CurrentDomain.SetupInformation;
+            var settings = Path.Combine(folder, "wrong-user.config");
+            File.WriteAllText(settings, File.ReadAllText(setup.ConfigurationFile).Replace("\"password\" value=\"", "\"password\" value=\"wrong"));
+            var domain = AppDomain.CreateDomain("wrong user", null, new AppDomainSetup { ApplicationBase = setup.ApplicationBase, ConfigurationFile = settings });
+            try
+            {
+                domain.SetData("folder", folder);
+                domain.DoCallBack(SyncInThisDomain);
+                Assert.Contains("Error on shyncronziation of file:4714_photo.png\n", (string)domain.GetData("log"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void SyncInThisDomain() =>
+            AppDomain.CurrentDomain.SetData("log", Sync((string)AppDomain.CurrentDomain.GetData("folder"), 1));
+    }
+}
