@@ -1,4 +1,4 @@
-// The stand-in's operations on its in-memory state (see Program.cs).
+// Stand-in for the ETAdirect SOAP server (see Program.cs): the operations on its in-memory state.
 using System.Xml.Linq;
 
 partial class Api
