@@ -2,6 +2,8 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Api_Services;
@@ -34,6 +36,42 @@ namespace Tests
         }
 
         void Write(string name, string text) => File.WriteAllText(Path.Combine(folder, name), text);
+
+        [Fact]
+        public void Select_puts_the_chosen_folder_in_the_box_and_logs_it()
+        {
+            using (var form = new SyncDigitalSignature.SyncDigitalSignature())
+            {
+                form.Show();
+                var select = (Button)form.Controls["bt_SelectFolder"];
+                var dialog = (FolderBrowserDialog)form.GetType().GetField("fbd_FolderDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                dialog.SelectedPath = folder;
+
+                Answer(form, "OK");
+                select.PerformClick();
+                Assert.Equal(folder, form.Controls["txt_Folder"].Text);
+                Assert.Equal("Directory readed: " + folder + "\n", form.Controls["txtLog"].Text);
+
+                Answer(form, "Cancel");
+                select.PerformClick();
+                Assert.EndsWith("Error on read folder!\n", form.Controls["txtLog"].Text);
+            }
+        }
+
+        // Presses a button of the dialog that the form opens next.
+        static void Answer(Form form, string button)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
+                var press = dialog?.Controls.Cast<Control>().OfType<Button>().FirstOrDefault(b => b.Text == button);
+                if (press == null) return;
+                timer.Dispose();
+                press.PerformClick();
+            };
+            timer.Start();
+        }
 
         [Fact]
         public void Sync_uploads_each_prefixed_file_of_the_folder()
