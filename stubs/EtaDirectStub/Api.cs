@@ -28,9 +28,9 @@ partial class Api
             case "create_activity":
                 var created = NewRecord("activity", ActivityFields, "id");
                 Set(created, "status", "pending");
-                return [Place(Update(created, call), Text(call, "position_in_route"))];
+                return [Edit(created, call)];
             case "update_activity":
-                return [Place(Update(Find(call), call), Text(call, "position_in_route"))];
+                return [Edit(Find(call), call)];
             case "start_activity" or "complete_activity" or "suspend_activity" or "cancel_activity" or "prework_activity" or "reopen_activity":
                 var activity = Find(call);
                 var (from, to) = Steps[op];
@@ -40,7 +40,7 @@ partial class Api
                 Set(activity, "status", to);
                 if (op == "start_activity") Set(activity, "start_time", Text(call, "time"));
                 if (op == "complete_activity") Set(activity, "end_time", Text(call, "time"));
-                return [op == "reopen_activity" ? Place(Update(activity, call), Text(call, "position_in_route")) : activity];
+                return [op == "reopen_activity" ? Edit(activity, call) : activity];
             case "delay_activity":
                 return [Set(Find(call), "delay", Text(call, "delay"))];
             case "get_activity":
@@ -179,6 +179,8 @@ partial class Api
         }
         return record;
     }
+
+    XElement Edit(XElement activity, XElement call) => Place(Update(activity, call), Text(call, "position_in_route"));
 
     // Route order: "first" puts the activity before all others, any other position given after them.
     XElement Place(XElement activity, string position)
