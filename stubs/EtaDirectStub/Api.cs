@@ -5,6 +5,7 @@ partial class Api
 {
     static readonly string[] ActivityFields = ["id", "status", "date", "end_date", "resource_id", "position_in_route", "start_time", "end_time", "delay"];
     static readonly string[] InventoryFields = ["inventory_id", "pool", "resource_id", "activity_id", "type", "serial_number", "quantity"];
+    static readonly string[] LinkFields = ["from_activity_id", "to_activity_id", "link_type"];
     static readonly string[] RequestFields = ["request_id", "request_type", "resource_id", "activity_id", "inventory_id"];
     static readonly Dictionary<string, (string[] From, string To)> Steps = new()
     {
@@ -78,7 +79,7 @@ partial class Api
                 Find(call, "from_activity_id");
                 Find(call, "to_activity_id");
                 links.RemoveAll(l => SameLink(l, call));
-                links.Add(new XElement("link", new[] { "from_activity_id", "to_activity_id", "link_type" }.Select(f => new XElement(f, Text(call, f)))));
+                links.Add(new XElement("link", LinkFields.Select(f => new XElement(f, Text(call, f)))));
                 return [];
             case "unlink_activities":
                 if (links.RemoveAll(l => SameLink(l, call)) == 0) throw new Refused(4, "No such link");
@@ -278,7 +279,7 @@ partial class Api
     }
 
     static bool SameLink(XElement link, XElement call) =>
-        new[] { "from_activity_id", "to_activity_id", "link_type" }.All(f => Text(link, f) == Text(call, f));
+        LinkFields.All(f => Text(link, f) == Text(call, f));
 
     static string RouteKey(XElement call) => Required(call, "resource_id") + "/" + Required(call, "date");
 
