@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Api_Services;
 using Xunit;
@@ -91,7 +92,8 @@ namespace Tests
                 Assert.Contains("End the shyncronziation of file:" + name + "\n", log);
             }
             Assert.DoesNotContain("readme", log);
-            var uploaded = Api.Client().get_file(new get_file_parameters { user = Api.User(), entity_id = "4711", property_id = ConfigurationManager.AppSettings["xml"] });
+            // off the form's thread: there Mono's WCF call may complete through the form's context, which nothing pumps while it waits
+            var uploaded = Task.Run(() => Api.Client().get_file(new get_file_parameters { user = Api.User(), entity_id = "4711", property_id = ConfigurationManager.AppSettings["xml"] })).Result;
             Assert.Equal("4711_signature.xml", uploaded.file_name);
             Assert.Equal("text/xml", uploaded.file_mime_type);
             Assert.Equal("<signature/>", System.Text.Encoding.UTF8.GetString(uploaded.file_data));
