@@ -112,6 +112,10 @@ namespace Tests
             Assert.Equal("3", read.properties.Single().value);
             Assert.Equal(4, client.get_request(new get_request_parameters { user = User(), request_id = "0" }).result_code);
             Assert.Equal(4, client.create_inventory_request(new create_inventory_request_parameters { user = User(), inventory_id = "0", request_type = "replace" }).result_code);
+
+            // each call sends its own action, so that a server which dispatches on the SOAPAction runs the operation asked for
+            foreach (var op in new[] { "create_resource_request", "get_resource_request_list", "create_customer_request", "get_customer_request_list", "create_inventory_request", "get_inventory_request_list", "get_request" })
+                Assert.Equal("activity/" + op, client.Endpoint.Contract.Operations.Find(op).Messages[0].Action);
         }
 
         [Fact]

@@ -261,20 +261,20 @@ namespace Api_Services {
         [System.ServiceModel.OperationContractAttribute(Action="activity/create_customer_request", ReplyAction="*")]
         System.Threading.Tasks.Task<create_customer_requestResponse> create_customer_requestAsync(create_customer_requestRequest request);
         
-        // CODEGEN: Generating message contract since the wrapper namespace (urn:toa:activity) of message get_resource_request_list does not match the default value ()
-        [System.ServiceModel.OperationContractAttribute(Action="activity/get_resource_request_list", ReplyAction="*")]
+        // CODEGEN: Generating message contract since the wrapper namespace (urn:toa:activity) of message get_customer_request_list does not match the default value ()
+        [System.ServiceModel.OperationContractAttribute(Action="activity/get_customer_request_list", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         get_customer_request_listResponse get_customer_request_list(get_customer_request_listRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="activity/get_resource_request_list", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="activity/get_customer_request_list", ReplyAction="*")]
         System.Threading.Tasks.Task<get_customer_request_listResponse> get_customer_request_listAsync(get_customer_request_listRequest request);
         
-        // CODEGEN: Generating message contract since the wrapper namespace (urn:toa:activity) of message create_customer_request does not match the default value ()
-        [System.ServiceModel.OperationContractAttribute(Action="activity/create_customer_request", ReplyAction="*")]
+        // CODEGEN: Generating message contract since the wrapper namespace (urn:toa:activity) of message create_inventory_request does not match the default value ()
+        [System.ServiceModel.OperationContractAttribute(Action="activity/create_inventory_request", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         create_inventory_requestResponse create_inventory_request(create_inventory_requestRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="activity/create_customer_request", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="activity/create_inventory_request", ReplyAction="*")]
         System.Threading.Tasks.Task<create_inventory_requestResponse> create_inventory_requestAsync(create_inventory_requestRequest request);
         
         // CODEGEN: Generating message contract since the wrapper namespace (urn:toa:activity) of message get_inventory_request_list does not match the default value ()
