@@ -103,11 +103,19 @@ namespace Tests
         public void Sync_logs_an_error_for_a_file_without_property_id_and_for_a_wrong_user()
         {
             Write("4713_notes.txt", "no property id for .txt");
+            Write("4715_locked.png", "png");
 
-            Assert.Contains("Error on shyncronziation of file:4713_notes.txt\n", Sync(folder, 1));
+            // a file that another holds open without sharing can't be read: an error line, and the program goes on
+            using (File.Open(Path.Combine(folder, "4715_locked.png"), FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                var log = Sync(folder, 2);
+                Assert.Contains("Error on shyncronziation of file:4713_notes.txt\n", log);
+                Assert.Contains("Error on shyncronziation of file:4715_locked.png\n", log);
+            }
 
             // a wrong password: the same form in a domain of its own, with settings of its own
             File.Delete(Path.Combine(folder, "4713_notes.txt"));
+            File.Delete(Path.Combine(folder, "4715_locked.png"));
             Write("4714_photo.png", "png");
             var setup = AppDomain.CurrentDomain.SetupInformation;
             var settings = Path.Combine(folder, "wrong-user.config");

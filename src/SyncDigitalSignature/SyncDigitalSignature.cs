@@ -22,7 +22,7 @@ namespace SyncDigitalSignature
         {
             Dictionary<int, List<SyncFileModel>> files = new Dictionary<int, List<SyncFileModel>>();
 
-            if (string.IsNullOrEmpty(txt_Folder.Text))
+            if (string.IsNullOrEmpty(txt_Folder.Text) || !Directory.Exists(txt_Folder.Text))
             {
                 MessageBox.Show("Error. Please select a directory.");
                 return;

@@ -14,7 +14,6 @@ namespace SyncDigitalSignature
         public static string Sync(string activityId, SyncFileModel file)
         {
             string result = string.Empty;
-            byte[] data = File.ReadAllBytes(file.FilePath);
 
             set_file_parameters p = new set_file_parameters();
             p.user = GetUser();
@@ -22,7 +21,6 @@ namespace SyncDigitalSignature
             p.property_id = file.Id;
             p.file_name = file.FileName;
             p.file_mime_type = file.MimeType;
-            p.file_data = data;
 
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
@@ -37,7 +35,9 @@ namespace SyncDigitalSignature
 
             try
             {
+                p.file_data = File.ReadAllBytes(file.FilePath);
                 var ret = client.set_file(p);
+                client.Close();
 
                 Console.WriteLine("ResultCode: {0}", ret.result_code);
                 Console.WriteLine("Error: {0}", ret.error_msg);
@@ -46,6 +46,7 @@ namespace SyncDigitalSignature
             }
             catch (Exception e)
             {
+                client.Abort();
                 result = "ERROR";
                 Console.WriteLine(e.StackTrace);
                 Console.WriteLine(e.Message);

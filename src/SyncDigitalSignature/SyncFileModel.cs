@@ -50,7 +50,7 @@ namespace SyncDigitalSignature
         {
             var extension = Path.GetExtension(this.filename);
 
-            switch (extension)
+            switch (extension.ToLowerInvariant())
             {
                 case ".png":
                     this.id = ConfigurationManager.AppSettings["png"].ToString();
