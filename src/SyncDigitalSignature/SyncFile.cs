@@ -58,8 +58,7 @@ namespace SyncDigitalSignature
         private static user GetUser()
         {
             user u = new user();
-            var dt_now = DateTime.Now;
-            u.now = dt_now.ToString("o");
+            u.now = DateTime.Now.ToString("o");
             u.company = ConfigurationManager.AppSettings["company"].ToString();
             u.login = ConfigurationManager.AppSettings["login"].ToString();
             u.auth_string = CalculateMD5Hash(u.now + CalculateMD5Hash(ConfigurationManager.AppSettings["password"].ToString()));
